@@ -11,8 +11,8 @@ namespace BrivaTia
     public partial class Form1 : Form
     {
         private static string AppdataPath = Environment.GetFolderPath(System.Environment.SpecialFolder.ApplicationData);
-        private static string FolderPath = AppdataPath + "\\NMSEasyTrader\\";
-        private static string ErrorPath = AppdataPath + "\\NMSEasyTrader\\DamagedFiles\\";
+        private static string FolderPath = Path.Combine(AppdataPath, "NMSEasyTrader") + Path.DirectorySeparatorChar;
+        private static string ErrorPath = Path.Combine(FolderPath, "DamagedFiles") + Path.DirectorySeparatorChar;
 
         private List<EcoSystem> SystemList = new List<EcoSystem>();
         private List<EcoSystem> ShowList = new List<EcoSystem>();
@@ -32,12 +32,8 @@ namespace BrivaTia
 
         private bool selectionEventHandlerActiv = true;
 
-        /// <summary>
-        /// The alpha values of 1 and 0 are kept as written. The list view is relied on to paint
-        /// these as solid colours.
-        /// </summary>
-        private Color green = Color.FromArgb(1, 204, 255, 153);
-        private Color gray = Color.FromArgb(0, 190, 190, 190);
+        private Color green = Color.FromArgb(204, 255, 153);
+        private Color gray = Color.FromArgb(190, 190, 190);
 
         public Form1()
         {
@@ -148,7 +144,7 @@ namespace BrivaTia
         /// <summary>
         /// Loads the selected slot into SystemList. If the XML cannot be deserialized, the file is
         /// moved into DamagedFiles, replacing any earlier copy with the same name, and the dropdown
-        /// is rebuilt so the bad slot is no longer offered.
+        /// is rebuilt so the bad slot is no longer offered, and the first slot left is opened.
         /// </summary>
         private void OpenSaveFile()
         {
@@ -177,6 +173,11 @@ namespace BrivaTia
                 File.Move(path, NewPath);
 
                 LoadFiles();
+
+                SelectedSaveIndex = 0;
+                SaveFileDropBox.SelectedIndex = 0;
+
+                OpenSaveFile();
             }
         }
 
