@@ -405,11 +405,7 @@ namespace BrivaTia
                 ShowList.Add(sys);
             }
 
-            List<EcoSystem> tempList = ShowList
-          .OrderBy(item => item.Name)
-          .ToList();
-
-            ShowList = tempList;
+            ShowList = ShowList.OrderBy(item => item.Name).ToList();
 
             updateShowSystems();
         }
