@@ -98,21 +98,21 @@ namespace BrivaTia
         private void PushXMLsInDropBox()
         {
             SaveFileDropBox.Items.Clear();
-            bool temp;
+            bool savesFound;
 
             foreach (var item in DirInfo.GetFiles("*.xml"))
             {
-                string tempString = item.FullName;
-                tempString = tempString.Replace(FolderPath, "");
-                tempString = tempString.Replace(".xml", "");
-                SaveFileDropBox.Items.Add(tempString);
+                string saveName = item.FullName;
+                saveName = saveName.Replace(FolderPath, "");
+                saveName = saveName.Replace(".xml", "");
+                SaveFileDropBox.Items.Add(saveName);
             }
 
-            temp = true;
+            savesFound = true;
 
             if (SaveFileDropBox.Items.Count == 0)
             {
-                temp = false;
+                savesFound = false;
 
                 if (countFileLoadingAttemps > 10)
                 {
@@ -124,7 +124,7 @@ namespace BrivaTia
                 handleNoSavesFound();
             }
 
-            if (temp == true)
+            if (savesFound == true)
             {
                 countFileLoadingAttemps = 0;
             }
